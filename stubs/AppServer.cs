@@ -20,7 +20,7 @@ namespace StandIn
             ["TIT"] = "Title", ["EBK"] = "E-book",
         };
 
-        const int UnknownIdentificationType = 1, EmptyMainTitle = 2, UnknownTitle = 3, UnknownItem = 5;
+        const int UnknownIdentificationType = 1, EmptyMainTitle = 2, UnknownTitle = 3, NoLines = 4, UnknownItem = 5;
 
         class Title
         {
@@ -30,6 +30,8 @@ namespace StandIn
 
         /// <summary>Titles by title number; an itemNumber is a title number as text.</summary>
         readonly Dictionary<int, Title> titles = new Dictionary<int, Title>();
+
+        int lastOrderNumber;
 
         /// <summary>The server of this URL; two sessions on one URL share its data.</summary>
         public static AppServer At(string url)
@@ -54,6 +56,7 @@ namespace StandIn
                     case "CallSerNewTitHdr.p": NewTitle(p); break;
                     case "CallSerNewStockEdi.p": NewStock(p); break;
                     case "SerGetTitAva.p": Availability((DataTable)p[1], (DataTable)p[2]); break;
+                    case "SerNewOrdHdr.p": NewOrder(p); break;
                     default: return false;
                 }
                 return true;
@@ -118,6 +121,37 @@ namespace StandIn
                 if (title != null)
                     row["availabilityMessage"] = amount == requested ? "available" : amount > 0 ? $"{amount} of {requested} available" : "not available";
                 output.Rows.Add(row);
+            }
+        }
+
+        void NewOrder(object[] p)
+        {
+            for (int i = 1; i <= 4; i++)
+                p[67 + i] = p[i];
+            DataTable lines = (DataTable)p[67], output = (DataTable)p[75];
+            if (!KnownIdentificationType(p[2]))
+                Answer(p, 72, UnknownIdentificationType, $"Unknown identification type '{p[2]}'.");
+            else if (lines.Rows.Count == 0)
+                Answer(p, 72, NoLines, "The order has no lines.");
+            else
+            {
+                p[74] = (++lastOrderNumber).ToString();
+                int position = 0;
+                foreach (DataRow line in lines.Rows)
+                {
+                    var row = output.NewRow();
+                    foreach (DataColumn column in lines.Columns)
+                        if (output.Columns.Contains(column.ColumnName))
+                            row[column.ColumnName] = line[column];
+                    row["position"] = ++position;
+                    row["subPosition"] = 0;
+                    int amount = Covered(line, row, out var title);
+                    row["orderAmount"] = amount;
+                    if (title != null)
+                        title.Stock -= amount;
+                    output.Rows.Add(row);
+                }
+                Answer(p, 72, 0, "");
             }
         }
 
