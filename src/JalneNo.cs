@@ -271,7 +271,7 @@ public class JalneNo : AppObject
       parms.setStringParameter(71, null, ParameterSet.OUTPUT);
       // The error-number output is declared with an initial 0. DBNull is given as the
       // representation to use for an unknown integer value.
-      parms.setIntegerParameter(72, (Object)0, ParameterSet.OUTPUT, UnknownType.DBNull);
+      parms.setIntegerParameter(72, 0, ParameterSet.OUTPUT, UnknownType.DBNull);
       parms.setStringParameter(73, null, ParameterSet.OUTPUT);
       parms.setStringParameter(74, null, ParameterSet.OUTPUT);
       parms.setDataTableParameter(75, null, ParameterSet.OUTPUT, "StrongTypesNS.outPositionDataTable");
@@ -443,7 +443,7 @@ public class JalneNo : AppObject
       parms.setStringParameter(7, otherData, ParameterSet.INPUT);
       parms.setStringParameter(8, null, ParameterSet.OUTPUT);
       parms.setStringParameter(9, null, ParameterSet.OUTPUT);
-      parms.setIntegerParameter(10, (Object)0, ParameterSet.OUTPUT, UnknownType.DBNull);
+      parms.setIntegerParameter(10, 0, ParameterSet.OUTPUT, UnknownType.DBNull);
       parms.setStringParameter(11, null, ParameterSet.OUTPUT);
 
       // No table parameters are passed, so this overload of runProcedure needs no MetaSchema.
@@ -506,7 +506,7 @@ public class JalneNo : AppObject
       parms.setStringParameter(25, null, ParameterSet.OUTPUT);
       parms.setStringParameter(26, null, ParameterSet.OUTPUT);
       parms.setStringParameter(27, null, ParameterSet.OUTPUT);
-      parms.setIntegerParameter(28, (Object)0, ParameterSet.OUTPUT, UnknownType.DBNull);
+      parms.setIntegerParameter(28, 0, ParameterSet.OUTPUT, UnknownType.DBNull);
       parms.setStringParameter(29, null, ParameterSet.OUTPUT);
 
       // As with SerNewStockEdi, only scalar parameters are passed, so no MetaSchema is supplied.
