@@ -187,8 +187,6 @@ public class JalneNo : AppObject
       if (!isSessionAvailable())
          throw new Open4GLException(NotAvailable, null);
       
-      Object outValue;
-
       // The count must equal the highest parameter index used below: 67 inputs, 7 scalar outputs
       // and 1 output table make 75. Every index from 1 to 75 is set once, in the order the server
       // procedure declares its parameters.
@@ -288,24 +286,16 @@ public class JalneNo : AppObject
 
       // Outputs are read back by the same indexes they were declared with. Each one is cast to the
       // .NET type that matches its ParameterSet type.
-      outValue = parms.getOutputParameter(68);
-      outIdentificationNumber = (string)outValue;
-      outValue = parms.getOutputParameter(69);
-      outIdentificationType = (string)outValue;
-      outValue = parms.getOutputParameter(70);
-      outrefernceNumberHeader = (string)outValue;
-      outValue = parms.getOutputParameter(71);
-      outModeOfDispatch = (string)outValue;
+      outIdentificationNumber = (string)parms.getOutputParameter(68);
+      outIdentificationType = (string)parms.getOutputParameter(69);
+      outrefernceNumberHeader = (string)parms.getOutputParameter(70);
+      outModeOfDispatch = (string)parms.getOutputParameter(71);
       // The server's error number and message come back as ordinary outputs rather than
       // exceptions. Callers must check outErrorNumber themselves after the call returns.
-      outValue = parms.getOutputParameter(72);
-      outErrorNumber = (int)outValue;
-      outValue = parms.getOutputParameter(73);
-      outErrorMessage = (string)outValue;
-      outValue = parms.getOutputParameter(74);
-      outOrderNumber = (string)outValue;
-      outValue = parms.getOutputParameter(75);
-      outPosition = (StrongTypesNS.outPositionDataTable)outValue;
+      outErrorNumber = (int)parms.getOutputParameter(72);
+      outErrorMessage = (string)parms.getOutputParameter(73);
+      outOrderNumber = (string)parms.getOutputParameter(74);
+      outPosition = (StrongTypesNS.outPositionDataTable)parms.getOutputParameter(75);
 
       // Release the request context only after every output has been copied out of parms.
       if (rqCtx != null) rqCtx.Release();
@@ -326,8 +316,6 @@ public class JalneNo : AppObject
       if (!isSessionAvailable())
          throw new Open4GLException(NotAvailable, null);
       
-      Object outValue;
-
       ParameterSet parms = new ParameterSet(1);
       
       // Passing null declares an output-only table; the server creates the rows.
@@ -338,8 +326,7 @@ public class JalneNo : AppObject
 
       rqCtx = runProcedure("SerGetIdentificationType.p", parms, outMeta);
 
-      outValue = parms.getOutputParameter(1);
-      customerType = (StrongTypesNS.customerTypeDataTable)outValue;
+      customerType = (StrongTypesNS.customerTypeDataTable)parms.getOutputParameter(1);
 
       if (rqCtx != null) rqCtx.Release();
    }
@@ -359,8 +346,6 @@ public class JalneNo : AppObject
       if (!isSessionAvailable())
          throw new Open4GLException(NotAvailable, null);
       
-      Object outValue;
-
       ParameterSet parms = new ParameterSet(1);
       
       parms.setDataTableParameter(1, null, ParameterSet.OUTPUT, "StrongTypesNS.articleTypeDataTable");
@@ -370,8 +355,7 @@ public class JalneNo : AppObject
 
       rqCtx = runProcedure("SerGetItemType.p", parms, outMeta);
 
-      outValue = parms.getOutputParameter(1);
-      articleType = (StrongTypesNS.articleTypeDataTable)outValue;
+      articleType = (StrongTypesNS.articleTypeDataTable)parms.getOutputParameter(1);
 
       if (rqCtx != null) rqCtx.Release();
    }
@@ -397,8 +381,6 @@ public class JalneNo : AppObject
       if (!isSessionAvailable())
          throw new Open4GLException(NotAvailable, null);
       
-      Object outValue;
-
       ParameterSet parms = new ParameterSet(2);
       
       parms.setDataTableParameter(1, inputTable, ParameterSet.INPUT, "StrongTypesNS.inputTableDataTable");
@@ -412,8 +394,7 @@ public class JalneNo : AppObject
 
       rqCtx = runProcedure("SerGetTitAva.p", parms, outMeta);
 
-      outValue = parms.getOutputParameter(2);
-      outputTable = (StrongTypesNS.outputTableDataTable)outValue;
+      outputTable = (StrongTypesNS.outputTableDataTable)parms.getOutputParameter(2);
 
       if (rqCtx != null) rqCtx.Release();
    }
@@ -429,8 +410,6 @@ public class JalneNo : AppObject
       if (!isSessionAvailable())
          throw new Open4GLException(NotAvailable, null);
       
-      Object outValue;
-
       // Seven inputs and four outputs make 11 parameters.
       ParameterSet parms = new ParameterSet(11);
       
@@ -449,15 +428,11 @@ public class JalneNo : AppObject
       // No table parameters are passed, so this overload of runProcedure needs no MetaSchema.
       rqCtx = runProcedure("CallSerNewStockEdi.p", parms);
 
-      outValue = parms.getOutputParameter(8);
-      outIdentificationNumber = (string)outValue;
-      outValue = parms.getOutputParameter(9);
-      outIdentificationType = (string)outValue;
-      outValue = parms.getOutputParameter(10);
+      outIdentificationNumber = (string)parms.getOutputParameter(8);
+      outIdentificationType = (string)parms.getOutputParameter(9);
       // Check the error number before relying on the other outputs.
-      outErrorNumber = (int)outValue;
-      outValue = parms.getOutputParameter(11);
-      outErrorMessage = (string)outValue;
+      outErrorNumber = (int)parms.getOutputParameter(10);
+      outErrorMessage = (string)parms.getOutputParameter(11);
 
       if (rqCtx != null) rqCtx.Release();
    }
@@ -473,8 +448,6 @@ public class JalneNo : AppObject
       if (!isSessionAvailable())
          throw new Open4GLException(NotAvailable, null);
       
-      Object outValue;
-
       // Twenty-four inputs and five outputs make 29 parameters. The indexes must stay contiguous
       // and in the order the server procedure declares them.
       ParameterSet parms = new ParameterSet(29);
@@ -512,16 +485,11 @@ public class JalneNo : AppObject
       // As with SerNewStockEdi, only scalar parameters are passed, so no MetaSchema is supplied.
       rqCtx = runProcedure("CallSerNewTitHdr.p", parms);
 
-      outValue = parms.getOutputParameter(25);
-      outIdentificationNumber = (string)outValue;
-      outValue = parms.getOutputParameter(26);
-      outIdentificationType = (string)outValue;
-      outValue = parms.getOutputParameter(27);
-      outrefernceNumberHeader = (string)outValue;
-      outValue = parms.getOutputParameter(28);
-      outErrorNumber = (int)outValue;
-      outValue = parms.getOutputParameter(29);
-      outErrorMessage = (string)outValue;
+      outIdentificationNumber = (string)parms.getOutputParameter(25);
+      outIdentificationType = (string)parms.getOutputParameter(26);
+      outrefernceNumberHeader = (string)parms.getOutputParameter(27);
+      outErrorNumber = (int)parms.getOutputParameter(28);
+      outErrorMessage = (string)parms.getOutputParameter(29);
 
       if (rqCtx != null) rqCtx.Release();
    }
